@@ -1,0 +1,3 @@
+bin/keypromt.dll: src/*.cs
+	mkdir -p bin
+	mcs -target:library -r:System.Web -r:System.Configuration -out:$@ src/*.cs

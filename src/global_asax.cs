@@ -1,0 +1,2 @@
+public class global_asax : global::System.Web.HttpApplication {
+}
