@@ -1,3 +1,7 @@
-bin/keypromt.dll: src/*.cs
+bin/keypromt.dll: src/*.cs obj/keypromt.res
 	mkdir -p bin
-	mcs -target:library -r:System.Web -r:System.Configuration -out:$@ src/*.cs
+	mcs -target:library -r:System.Web -r:System.Configuration -win32res:obj/keypromt.res -out:$@ src/*.cs
+
+obj/keypromt.res: src/keypromt.rc src/keypromt.resource.html
+	mkdir -p obj
+	x86_64-w64-mingw32-windres --preprocessor=cpp -O res $< $@
